@@ -334,11 +334,11 @@ namespace Spellsv2
                     }
                     if (animalState)
                     {
-                        guna2Button1.Text = "Disable animal commands";
+                        guna2Button1.Text = "Disable animal summoning";
                     }
                     else
                     {
-                        guna2Button1.Text = "Enable animal commands";
+                        guna2Button1.Text = "Enable animal summoning";
                     }
                     //change button
                     guna2TextBox2.Text = settings.P_B;
@@ -607,7 +607,7 @@ namespace Spellsv2
         private void PictureBox_MouseDown(object sender, MouseEventArgs e)
         {
             PictureBox pictureBox = (PictureBox)sender;
-            pictureBox.DoDragDrop(pictureBox, DragDropEffects.Move);
+            pictureBox.DoDragDrop(new DataObject(typeof(PictureBox).FullName, pictureBox), DragDropEffects.Move);
         }
 
         /// <summary>
@@ -913,12 +913,15 @@ namespace Spellsv2
                     {
 
                         case "revelio":
+                            if (!MainState) break;
                             SendKeys.Send(guna2TextBox1.Text);
                             break;
                         case "protego":
+                            if (!MainState) break;
                             SendKeys.Send(guna2TextBox2.Text);
                             break;
                         case "broomstick":
+                            if (!animalState) break;
                             // Tab is sent with false, the digit follows 700 ms later, then Tab is
                             // sent with true. The pause keeps the digit apart from the first Tab
                             // call. This handler is blocked for that time.
@@ -929,18 +932,21 @@ namespace Spellsv2
                             Spells.PressKey(Keys.Tab, true);
                             break;
                         case "hippogriff":
+                            if (!animalState) break;
                             Spells.PressKey(Keys.Tab, false);
                             Thread.Sleep((int)(TimeSpan.FromMilliseconds(700).TotalMilliseconds));
                             SendKeys.Send("2");
                             Spells.PressKey(Keys.Tab, true);
                             break;
                         case "graphorn":
+                            if (!animalState) break;
                             Spells.PressKey(Keys.Tab, false);
                             Thread.Sleep((int)(TimeSpan.FromMilliseconds(700).TotalMilliseconds));
                             SendKeys.Send("1");
                             Spells.PressKey(Keys.Tab, true);
                             break;
                         case "alohomora":
+                            if (!MainState) break;
                             Spells.PressKey(Keys.F, true);
                             break;
                     }
@@ -1042,21 +1048,27 @@ namespace Spellsv2
                     switch (e.Result.Text.ToLower())//проверка на соответсвие речи + спец команды
                     {
                         case "revelio":
+                            if (!MainState) break;
                             Spells.castJoyOne(Xbox360Button.Left);
                             break;
                         case "protego":
+                            if (!MainState) break;
                             Spells.castJoyOne(Xbox360Button.Y);
                             break;
                         case "broomstick":
+                            if (!animalState) break;
                             Spells.castJoyTwo(Xbox360Button.LeftShoulder, Xbox360Button.B);
                             break;
                         case "hippogriff":
+                            if (!animalState) break;
                             Spells.castJoyTwo(Xbox360Button.LeftShoulder, Xbox360Button.Y);
                             break;
                         case "graphorn":
+                            if (!animalState) break;
                             Spells.castJoyTwo(Xbox360Button.LeftShoulder, Xbox360Button.X);
                             break;
                         case "alohomora":
+                            if (!MainState) break;
                             Spells.castJoyOne(Xbox360Button.X);
                             break;
                     }

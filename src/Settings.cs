@@ -17,8 +17,8 @@ namespace Spellsv2
         public string R_B = "protego";
         public bool isJoystick = false;
 
-        public bool MainState = false;
-        public bool AnimalState = false;
+        public bool MainState = true;
+        public bool AnimalState = true;
 
         public string NowEng = "en-US";
 

@@ -1,0 +1,27 @@
+using Xunit;
+
+namespace Spellsv2.Tests
+{
+    public class WindowTests
+    {
+        [Fact]
+        public void MainWindowOpensAndCloseAsksFirst()
+        {
+            using (App app = new App().Shown())
+            {
+                foreach (string name in new[] { "Hogwarts legacy - Voice Spell Activator v2.0", "Use joystick", "Disable animal summoning",
+                    "Disable basic commands", "Select the recognition language", "Protego button", "Revelio button" })
+                {
+                    App.WaitWindow("^" + name + "$");
+                }
+                app.Click(1070, 28);
+                app.Press("No");
+                Assert.False(app.Exited(1000));
+                app.Click(1070, 28);
+                app.Press("Yes");
+                Assert.True(app.Exited(10000));
+                Assert.True(System.IO.File.Exists(System.IO.Path.Combine(app.Dir, "settings.json")));
+            }
+        }
+    }
+}
