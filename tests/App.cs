@@ -16,6 +16,8 @@ namespace Spellsv2.Tests
     /// </summary>
     sealed class App : IDisposable
     {
+        public const string GlaciusInRow2Column3 = "{\"B3_2\":\"Glacius\"}";
+        public const string NoPad = "Toast: Voice spells | The gamepad is disabled or not found";
         static readonly string binDir = AppDomain.CurrentDomain.BaseDirectory;
         static readonly string exe = Path.GetFullPath(Path.Combine(binDir, "..", "..", "..", "..", "src", "bin",
             Path.GetFileName(Path.GetDirectoryName(binDir.TrimEnd('/'))), "net48", "Spellsv2.exe"));
