@@ -731,9 +731,10 @@ namespace Spellsv2
             box.SizeMode = PictureBoxSizeMode.StretchImage;
             box.Tag = name;
 
+            // One ToolTip per box, so hovering again makes no new one.
+            ToolTip tltp = new ToolTip();
             box.MouseEnter += new EventHandler((object A, EventArgs G) =>
             {
-                ToolTip tltp = new ToolTip();
                 tltp.UseAnimation = true;
                 tltp.IsBalloon = true;
                 tltp.ToolTipIcon = ToolTipIcon.None;
@@ -771,7 +772,7 @@ namespace Spellsv2
                 new SemanticResultValue("Levioso", "Levioso"),
                 new SemanticResultValue("Transformation", "Transformation"),
                 new SemanticResultValue("Confringo","Confringo"),
-                new SemanticResultValue("Bombarda", "Bombarda"),
+                new SemanticResultValue("Bombardo", "Bombardo"),
                 new SemanticResultValue("Krucio", "Krucio"),
                 new SemanticResultValue("Imperio", "Imperio"),
                 new SemanticResultValue("broomstick", "broomstick"),
@@ -1207,17 +1208,22 @@ namespace Spellsv2
                     {
                         try
                         {
-                            nowEng = ln.Culture.Name;
-                            settings.NowEng = nowEng;
                             _culture = new CultureInfo(ln.Culture.Name);
-                            // Detached first, so the replaced engine no longer delivers hypotheses
-                            // to the handler.
-                            _sre.SpeechHypothesized -= new EventHandler<SpeechHypothesizedEventArgs>(sr_SpeechHypothesized);
+                            // The new engine is created first: a language with no recognizer throws
+                            // here, and the old engine and the saved language stay as they were.
+                            SpeechRecognitionEngine old = _sre;
                             _sre = new SpeechRecognitionEngine(_culture);
+                            // The replaced engine is detached, stopped and released, so it no longer
+                            // delivers hypotheses to the handler or holds the audio input.
+                            old.SpeechHypothesized -= new EventHandler<SpeechHypothesizedEventArgs>(sr_SpeechHypothesized);
+                            old.RecognizeAsyncCancel();
+                            old.Dispose();
                             _sre.SpeechHypothesized += new EventHandler<SpeechHypothesizedEventArgs>(sr_SpeechHypothesized);
                             _sre.SetInputToDefaultAudioDevice();
                             _sre.LoadGrammar(CreateMainGrammar());
                             _sre.RecognizeAsync(RecognizeMode.Multiple);
+                            nowEng = ln.Culture.Name;
+                            settings.NowEng = nowEng;
                             // Shown only after the new engine has started listening.
                             MessageBox.Show("The selected language for recognition: " + ln.LayoutName);
                         }

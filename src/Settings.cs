@@ -13,8 +13,8 @@ namespace Spellsv2
         /// <summary>
         /// P_B is written from the protego box and R_B from the revelio box.
         /// </summary>
-        public string P_B = "revelio";
-        public string R_B = "protego";
+        public string P_B = "protego";
+        public string R_B = "revelio";
         public bool isJoystick = false;
 
         public bool MainState = true;

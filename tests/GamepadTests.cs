@@ -21,6 +21,8 @@ namespace Spellsv2.Tests
                 app.Expect(App.NoPad);
                 app.Say("glacius");
                 app.Expect("key 0x10 down", "key 0x33 down", "key 0x33 up", "key 0x10 up");
+                app.Devices("Gamepad,Xbox 360 Controller");
+                app.Expect("Xbox360 disconnected", "Xbox360 connected", "Toast: Voice spells | Added XBox360 gamepad");
             }
         }
 
@@ -37,6 +39,10 @@ namespace Spellsv2.Tests
                 app.Expect("DualShock4 DPad West", "DualShock4 DPad None");
                 app.Say("broomstick");
                 app.Expect("DualShock4 ShoulderLeft down", "DualShock4 Circle down", "DualShock4 Circle up", "DualShock4 ShoulderLeft up");
+                app.Devices("");
+                app.Expect(App.NoPad);
+                app.Devices("Gamepad,PS4 Controller");
+                app.Expect("DualShock4 disconnected", "DualShock4 connected", "Toast: Voice spells | Added DualShock gamepad");
             }
         }
 

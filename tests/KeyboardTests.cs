@@ -1,3 +1,5 @@
+using System.IO;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Spellsv2.Tests
@@ -7,13 +9,15 @@ namespace Spellsv2.Tests
         [Fact]
         public void SpellInSlotPressesRowModifiersAndColumnDigit()
         {
-            using (App app = new App(App.GlaciusInRow2Column3).Shown())
+            using (App app = new App("{\"B3_2\":\"Glacius\",\"B4_1\":\"Bombardo\"}").Shown())
             {
                 app.Expect(App.NoPad);
                 app.Say("glacius");
                 app.Expect("key 0x10 down", "key 0x33 down", "key 0x33 up", "key 0x10 up");
                 app.Say("Glacius");
                 app.Expect("key 0x10 down", "key 0x33 down", "key 0x33 up", "key 0x10 up");
+                app.Say("bombardo");
+                app.Expect("key 0x34 down", "key 0x34 up");
             }
         }
 
@@ -66,7 +70,7 @@ namespace Spellsv2.Tests
         }
 
         [Fact]
-        public void PickedLanguageStillRecognises()
+        public void LanguageWithNoRecogniserKeepsTheOldOne()
         {
             using (App app = new App(App.GlaciusInRow2Column3).Shown())
             {
@@ -76,6 +80,11 @@ namespace Spellsv2.Tests
                 App.WaitWindow("^OK$");
                 app.Say("glacius");
                 app.Expect("key 0x10 down", "key 0x33 down", "key 0x33 up", "key 0x10 up");
+                app.Press("OK");
+                app.Click(1070, 28);
+                app.Press("Yes");
+                Assert.True(app.Exited(10000));
+                Assert.Equal("en-US", (string)JObject.Parse(File.ReadAllText(Path.Combine(app.Dir, "settings.json")))["NowEng"]);
             }
         }
     }

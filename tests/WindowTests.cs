@@ -1,3 +1,5 @@
+using System.IO;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Spellsv2.Tests
@@ -20,7 +22,9 @@ namespace Spellsv2.Tests
                 app.Click(1070, 28);
                 app.Press("Yes");
                 Assert.True(app.Exited(10000));
-                Assert.True(System.IO.File.Exists(System.IO.Path.Combine(app.Dir, "settings.json")));
+                JObject saved = JObject.Parse(File.ReadAllText(Path.Combine(app.Dir, "settings.json")));
+                Assert.Equal("protego", (string)saved["P_B"]);
+                Assert.Equal("revelio", (string)saved["R_B"]);
             }
         }
     }

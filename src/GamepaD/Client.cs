@@ -64,7 +64,8 @@ namespace Spellsv2.GamepaD
                 ControllerThread = new Thread(() =>
                 {
                     // The ViGEm client is created on the watcher thread and lives as long as the
-                    // loop, which never exits.
+                    // loop, which never exits; the thread is a background one, so it ends with the
+                    // program.
                     client = new ViGEmClient();
                     bool a1 = false;
                     // Holds the checkbox state saved when the pad vanished, so a reconnect can
@@ -89,6 +90,9 @@ namespace Spellsv2.GamepaD
                                     // attached from being created again on every 100 ms scan.
                                     if (xboxGuid != device.ProductGuid)
                                     {
+                                        // A pad mirrored before is removed first, so virtual pads
+                                        // don't pile up when pads are replugged.
+                                        if (xbox != null) xbox.Disconnect();
                                         xbox = client.CreateXbox360Controller();
                                         xbox.Connect();
                                         isSetController = true;
@@ -119,6 +123,7 @@ namespace Spellsv2.GamepaD
                                 {
                                     if (psGuid != device.ProductGuid)
                                     {
+                                        if (DualShockController != null) DualShockController.Disconnect();
                                         DualShockController = client.CreateDualShock4Controller();
                                         DualShockController.Connect();
                                         isSetController = true;
@@ -162,6 +167,7 @@ namespace Spellsv2.GamepaD
                                             {
 
                                                 case joyType.PS:
+                                                    if (DualShockController != null) DualShockController.Disconnect();
                                                     DualShockController = client.CreateDualShock4Controller();
                                                     DualShockController.Connect();
                                                    
@@ -183,6 +189,7 @@ namespace Spellsv2.GamepaD
                                              .Show();
                                                     break;
                                                 case joyType.XBOX:
+                                                    if (xbox != null) xbox.Disconnect();
                                                     xbox = client.CreateXbox360Controller();
                                                     xbox.Connect();
                                                     isSetController = true;
@@ -203,6 +210,7 @@ namespace Spellsv2.GamepaD
                                             }
                                            
                                         }
+                                        form2.Dispose();
                                     
                                     }
                                 }
@@ -253,6 +261,7 @@ namespace Spellsv2.GamepaD
                         Thread.Sleep(100);
                     }
                 });
+                ControllerThread.IsBackground = true;
             }
             ControllerThread.Start();
         }
