@@ -211,7 +211,7 @@ namespace Spellsv2
 
             // Static handle to this form, set before the rest of Load runs.
             MainForm = this;
-            GamepaD.Client s = new GamepaD.Client();
+            new GamepaD.Client();
 
             // These defaults stay in effect when settings.json is missing or fails to parse,
             // because the loaded object replaces this one only on success.
@@ -278,7 +278,7 @@ namespace Spellsv2
                 // e. BeginInvoke is required because this body runs on a worker thread.
                 Thread r = new Thread(new ThreadStart(() => //waiting for the field to change in order to save changes
                 {
-                    Thread.Sleep((int)TimeSpan.FromMilliseconds(30).TotalMilliseconds);
+                    Thread.Sleep(30);
                     guna2TextBox1.BeginInvoke(new MethodInvoker(() =>
                     {
                         guna2TextBox1.Text = G.KeyChar.ToString();
@@ -299,7 +299,7 @@ namespace Spellsv2
             {
                 Thread r = new Thread(new ThreadStart(() => //waiting for the field to change in order to save changes
                 {
-                    Thread.Sleep((int)TimeSpan.FromMilliseconds(30).TotalMilliseconds);
+                    Thread.Sleep(30);
                     guna2TextBox2.BeginInvoke(new MethodInvoker(() =>
                     {
                         guna2TextBox2.Text = G.KeyChar.ToString();
@@ -449,7 +449,7 @@ namespace Spellsv2
 
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
                 // An exception part-way through leaves the values applied so far in place. The
@@ -677,8 +677,7 @@ namespace Spellsv2
                 // Recognition compares against this tag, so it must change together with the
                 // settings field above.
                 pictureBox2.Tag = pictureBox1.Tag.ToString();
-                Image image = pictureBox1.Image;
-                pictureBox2.Image = image;
+                pictureBox2.Image = pictureBox1.Image;
 
             }
 
@@ -903,7 +902,7 @@ namespace Spellsv2
                             Spells.cast(LineSlot.Fouth, button.Fourh);
                         }
                     }
-                    catch (Exception a)
+                    catch (Exception)
                     {
                         //skip errors
                     }
@@ -927,7 +926,7 @@ namespace Spellsv2
                             // sent with true. The pause keeps the digit apart from the first Tab
                             // call. This handler is blocked for that time.
                             Spells.PressKey(Keys.Tab, false);
-                            Thread.Sleep((int)(TimeSpan.FromMilliseconds(700).TotalMilliseconds));
+                            Thread.Sleep(700);
                             // Digit per command: graphorn 1, hippogriff 2, broomstick 3.
                             SendKeys.Send("3");
                             Spells.PressKey(Keys.Tab, true);
@@ -935,14 +934,14 @@ namespace Spellsv2
                         case "hippogriff":
                             if (!animalState) break;
                             Spells.PressKey(Keys.Tab, false);
-                            Thread.Sleep((int)(TimeSpan.FromMilliseconds(700).TotalMilliseconds));
+                            Thread.Sleep(700);
                             SendKeys.Send("2");
                             Spells.PressKey(Keys.Tab, true);
                             break;
                         case "graphorn":
                             if (!animalState) break;
                             Spells.PressKey(Keys.Tab, false);
-                            Thread.Sleep((int)(TimeSpan.FromMilliseconds(700).TotalMilliseconds));
+                            Thread.Sleep(700);
                             SendKeys.Send("1");
                             Spells.PressKey(Keys.Tab, true);
                             break;
@@ -962,7 +961,7 @@ namespace Spellsv2
                         if (guna2PictureBox1.Tag != null && guna2PictureBox1.Tag.ToString().ToLower() == e.Result.Text.ToLower())
                         {
                             Spells.castJoy(JLine.Up, jButton.YFirst);
-                            Console.WriteLine(e.Result.Text.ToString());
+                            Console.WriteLine(e.Result.Text);
                         }
                         else
                         if (guna2PictureBox2.Tag != null && guna2PictureBox2.Tag.ToString().ToLower() == e.Result.Text.ToLower())
@@ -1040,7 +1039,7 @@ namespace Spellsv2
                             Spells.castJoy(JLine.Left, jButton.XFouth);
                         }
                     }
-                    catch (Exception a)
+                    catch (Exception)
                     {
                         //skip errors
                     }

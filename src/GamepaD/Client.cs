@@ -79,12 +79,12 @@ namespace Spellsv2.GamepaD
                             Console.WriteLine(device.ProductName);
                             // Only devices of type Gamepad whose name contains "xbox", "ps" or
                             // "gamepad" count; any other game controller is ignored.
-                            if (device.Type == DeviceType.Gamepad & (device.ProductName.ToString().ToLower().Contains("xbox") | device.ProductName.ToString().ToLower().Contains("ps") | device.ProductName.ToString().ToLower().Contains("gamepad")))
+                            if (device.Type == DeviceType.Gamepad & (device.ProductName.ToLower().Contains("xbox") | device.ProductName.ToLower().Contains("ps") | device.ProductName.ToLower().Contains("gamepad")))
                             {
                                 isJoyExist = true;
                                 // The name checks are ordered: "xbox" wins over "ps", and any
                                 // other name reaches the user prompt.
-                                if (device.ProductName.ToString().ToLower().Contains("xbox"))
+                                if (device.ProductName.ToLower().Contains("xbox"))
                                 {
                                     // Comparing against the stored Guid keeps a pad that stays
                                     // attached from being created again on every 100 ms scan.
@@ -111,7 +111,7 @@ namespace Spellsv2.GamepaD
                                         new ToastContentBuilder()
                                  .AddArgument("action", "viewConversation")
                                  .AddText("Voice spells")
-                                 .AddText($"Added XBox360 gamepad")
+                                 .AddText("Added XBox360 gamepad")
                                  .AddAppLogoOverride(new Uri(Environment.CurrentDirectory + "\\logo.png"), ToastGenericAppLogoCrop.Circle)
                                  .Show();
                                         // Stops the scan after the first new pad, so at most one
@@ -119,7 +119,7 @@ namespace Spellsv2.GamepaD
                                         break;
                                     }
                                 }
-                                else if (device.ProductName.ToString().ToLower().Contains("ps"))
+                                else if (device.ProductName.ToLower().Contains("ps"))
                                 {
                                     if (psGuid != device.ProductGuid)
                                     {
@@ -139,7 +139,7 @@ namespace Spellsv2.GamepaD
                                 .AddArgument("action", "viewConversation")
                  .AddAppLogoOverride(new Uri(Environment.CurrentDirectory + "\\logo.png"), ToastGenericAppLogoCrop.Circle)
                  .AddText("Voice spells")
-                                 .AddText($"Added DualShock gamepad")
+                                 .AddText("Added DualShock gamepad")
                                  .AddAppLogoOverride(new Uri(Environment.CurrentDirectory + "\\logo.png"), ToastGenericAppLogoCrop.Circle)
                                  .Show();
                                         break;
@@ -184,7 +184,7 @@ namespace Spellsv2.GamepaD
                                             .AddArgument("action", "viewConversation")
                              .AddAppLogoOverride(new Uri(Environment.CurrentDirectory + "\\logo.png"), ToastGenericAppLogoCrop.Circle)
                              .AddText("Voice spells")
-                                             .AddText($"Added DualShock gamepad")
+                                             .AddText("Added DualShock gamepad")
                                              .AddAppLogoOverride(new Uri(Environment.CurrentDirectory + "\\logo.png"), ToastGenericAppLogoCrop.Circle)
                                              .Show();
                                                     break;
@@ -203,7 +203,7 @@ namespace Spellsv2.GamepaD
                                                     new ToastContentBuilder()
                              .AddArgument("action", "viewConversation")
                              .AddText("Voice spells")
-                             .AddText($"Added XBox360 gamepad")
+                             .AddText("Added XBox360 gamepad")
                              .AddAppLogoOverride(new Uri(Environment.CurrentDirectory + "\\logo.png"), ToastGenericAppLogoCrop.Circle)
                              .Show();
                                                     break;
@@ -240,7 +240,7 @@ namespace Spellsv2.GamepaD
                                 new ToastContentBuilder()
    .AddArgument("action", "viewConversation")
 .AddText("Voice spells")
-   .AddText($"The gamepad is disabled or not found")
+   .AddText("The gamepad is disabled or not found")
    .AddAppLogoOverride(new Uri(Environment.CurrentDirectory + "\\logo.png"), ToastGenericAppLogoCrop.Circle)
 
    .Show();
