@@ -220,7 +220,7 @@ namespace Spellsv2
 
             // Runs when the window is closed by any means other than the close button. That button
             // ends the process itself and repeats these steps.
-            this.FormClosed += new FormClosedEventHandler((object A, FormClosedEventArgs G) =>
+            this.FormClosed += new FormClosedEventHandler((object source, FormClosedEventArgs args) =>
             {
 
                 // Converting to JSON
@@ -255,7 +255,7 @@ namespace Spellsv2
 
             // The form has no border, so window dragging is started here. Mouse capture is
             // released first, so the message passed to WndProc is not held by this control.
-            this.MouseDown += new MouseEventHandler((object A, MouseEventArgs G) =>
+            this.MouseDown += new MouseEventHandler((object source, MouseEventArgs args) =>
             {
                 this.Capture = false;
                 Message m = Message.Create(this.Handle, 0xa1, new IntPtr(2), IntPtr.Zero);
@@ -264,7 +264,7 @@ namespace Spellsv2
 
             // Same drag for the top panel. It covers the form's top edge and would otherwise take
             // presses meant for the form.
-            guna2Panel1.MouseDown += new MouseEventHandler((object A, MouseEventArgs G) =>
+            guna2Panel1.MouseDown += new MouseEventHandler((object source, MouseEventArgs args) =>
             {
                 guna2Panel1.Capture = false;
                 Message m = Message.Create(this.Handle, 0xa1, new IntPtr(2), IntPtr.Zero);
@@ -272,16 +272,16 @@ namespace Spellsv2
             });
 
             //установка снитча на revelio
-            guna2TextBox1.KeyPress += new KeyPressEventHandler((object A, KeyPressEventArgs G) =>
+            guna2TextBox1.KeyPress += new KeyPressEventHandler((object source, KeyPressEventArgs args) =>
             {
                 // Replacing Text with KeyChar keeps exactly one character: typing q then e leaves
                 // e. BeginInvoke is required because this body runs on a worker thread.
-                Thread r = new Thread(new ThreadStart(() => //waiting for the field to change in order to save changes
+                Thread saveThread = new Thread(new ThreadStart(() => //waiting for the field to change in order to save changes
                 {
                     Thread.Sleep(30);
                     guna2TextBox1.BeginInvoke(new MethodInvoker(() =>
                     {
-                        guna2TextBox1.Text = G.KeyChar.ToString();
+                        guna2TextBox1.Text = args.KeyChar.ToString();
                         // Both values are refreshed from both boxes. P_B always holds the protego
                         // box (guna2TextBox2) and R_B the revelio box (guna2TextBox1).
                         settings.P_B = guna2TextBox2.Text;
@@ -291,18 +291,18 @@ namespace Spellsv2
 
 
 
-                r.Start();
+                saveThread.Start();
             });
 
             //установка снитча на protego
-            guna2TextBox2.KeyPress += new KeyPressEventHandler((object A, KeyPressEventArgs G) =>
+            guna2TextBox2.KeyPress += new KeyPressEventHandler((object source, KeyPressEventArgs args) =>
             {
-                Thread r = new Thread(new ThreadStart(() => //waiting for the field to change in order to save changes
+                Thread saveThread = new Thread(new ThreadStart(() => //waiting for the field to change in order to save changes
                 {
                     Thread.Sleep(30);
                     guna2TextBox2.BeginInvoke(new MethodInvoker(() =>
                     {
-                        guna2TextBox2.Text = G.KeyChar.ToString();
+                        guna2TextBox2.Text = args.KeyChar.ToString();
                         settings.P_B = guna2TextBox2.Text;
                         settings.R_B = guna2TextBox1.Text;
                     }));
@@ -310,7 +310,7 @@ namespace Spellsv2
 
 
 
-                r.Start();
+                saveThread.Start();
             });
 
             // Try to get the file settings
@@ -617,67 +617,67 @@ namespace Spellsv2
         private void PictureBox_DragDrop(object sender, DragEventArgs e)
         {
 
-            PictureBox pictureBox1 = e.Data.GetData(typeof(PictureBox)) as PictureBox;
-            PictureBox pictureBox2 = (PictureBox)sender;
-            if (pictureBox1.Tag != null)
+            PictureBox source = e.Data.GetData(typeof(PictureBox)) as PictureBox;
+            PictureBox target = (PictureBox)sender;
+            if (source.Tag != null)
             {
                 // Save to JSON
-                switch (pictureBox2.Name)
+                switch (target.Name)
                 {
                     case "guna2PictureBox1":
-                        settings.B1_1 = pictureBox1.Tag.ToString();
+                        settings.B1_1 = source.Tag.ToString();
                         break;
                     case "guna2PictureBox2":
-                        settings.B2_1 = pictureBox1.Tag.ToString();
+                        settings.B2_1 = source.Tag.ToString();
                         break;
                     case "guna2PictureBox3":
-                        settings.B3_1 = pictureBox1.Tag.ToString();
+                        settings.B3_1 = source.Tag.ToString();
                         break;
                     case "guna2PictureBox4":
-                        settings.B4_1 = pictureBox1.Tag.ToString();
+                        settings.B4_1 = source.Tag.ToString();
                         break;
                     case "guna2PictureBox5":
-                        settings.B1_2 = pictureBox1.Tag.ToString();
+                        settings.B1_2 = source.Tag.ToString();
                         break;
                     case "guna2PictureBox6":
-                        settings.B2_2 = pictureBox1.Tag.ToString();
+                        settings.B2_2 = source.Tag.ToString();
                         break;
                     case "guna2PictureBox7":
-                        settings.B3_2 = pictureBox1.Tag.ToString();
+                        settings.B3_2 = source.Tag.ToString();
                         break;
                     case "guna2PictureBox8":
-                        settings.B4_2 = pictureBox1.Tag.ToString();
+                        settings.B4_2 = source.Tag.ToString();
                         break;
                     case "guna2PictureBox9":
-                        settings.B1_3 = pictureBox1.Tag.ToString();
+                        settings.B1_3 = source.Tag.ToString();
                         break;
                     case "guna2PictureBox10":
-                        settings.B2_3 = pictureBox1.Tag.ToString();
+                        settings.B2_3 = source.Tag.ToString();
                         break;
                     case "guna2PictureBox11":
-                        settings.B3_3 = pictureBox1.Tag.ToString();
+                        settings.B3_3 = source.Tag.ToString();
                         break;
                     case "guna2PictureBox12":
-                        settings.B4_3 = pictureBox1.Tag.ToString();
+                        settings.B4_3 = source.Tag.ToString();
                         break;
                     case "guna2PictureBox13":
-                        settings.B1_4 = pictureBox1.Tag.ToString();
+                        settings.B1_4 = source.Tag.ToString();
                         break;
                     case "guna2PictureBox14":
-                        settings.B2_4 = pictureBox1.Tag.ToString();
+                        settings.B2_4 = source.Tag.ToString();
                         break;
                     case "guna2PictureBox15":
-                        settings.B3_4 = pictureBox1.Tag.ToString();
+                        settings.B3_4 = source.Tag.ToString();
                         break;
                     case "guna2PictureBox16":
-                        settings.B4_4 = pictureBox1.Tag.ToString();
+                        settings.B4_4 = source.Tag.ToString();
                         break;
 
                 }
                 // Recognition compares against this tag, so it must change together with the
                 // settings field above.
-                pictureBox2.Tag = pictureBox1.Tag.ToString();
-                pictureBox2.Image = pictureBox1.Image;
+                target.Tag = source.Tag.ToString();
+                target.Image = source.Image;
 
             }
 
@@ -732,7 +732,7 @@ namespace Spellsv2
 
             // One ToolTip per box, so hovering again makes no new one.
             ToolTip tltp = new ToolTip();
-            box.MouseEnter += new EventHandler((object A, EventArgs G) =>
+            box.MouseEnter += new EventHandler((object source, EventArgs args) =>
             {
                 tltp.UseAnimation = true;
                 tltp.IsBalloon = true;
@@ -1189,25 +1189,25 @@ namespace Spellsv2
         /// </summary>
         private void guna2Button3_Click_1(object sender, EventArgs e)
         {
-            ContextMenuStrip c = new ContextMenuStrip();
+            ContextMenuStrip menu = new ContextMenuStrip();
 
-            foreach (System.Windows.Forms.InputLanguage ln in System.Windows.Forms.InputLanguage.InstalledInputLanguages)
+            foreach (System.Windows.Forms.InputLanguage language in System.Windows.Forms.InputLanguage.InstalledInputLanguages)
             {
-                c.Items.Add(ln.LayoutName);
+                menu.Items.Add(language.LayoutName);
             }
 
 
-            c.ItemClicked += new ToolStripItemClickedEventHandler((object A, ToolStripItemClickedEventArgs G) =>
+            menu.ItemClicked += new ToolStripItemClickedEventHandler((object source, ToolStripItemClickedEventArgs args) =>
             {
                 // Items are matched by LayoutName. If two languages share a layout name, both run
                 // this body and the last one wins.
-                foreach (System.Windows.Forms.InputLanguage ln in System.Windows.Forms.InputLanguage.InstalledInputLanguages)
+                foreach (System.Windows.Forms.InputLanguage language in System.Windows.Forms.InputLanguage.InstalledInputLanguages)
                 {
-                    if (G.ClickedItem.Text == ln.LayoutName)
+                    if (args.ClickedItem.Text == language.LayoutName)
                     {
                         try
                         {
-                            _culture = new CultureInfo(ln.Culture.Name);
+                            _culture = new CultureInfo(language.Culture.Name);
                             // The new engine is created first: a language with no recognizer throws
                             // here, and the old engine and the saved language stay as they were.
                             SpeechRecognitionEngine old = _sre;
@@ -1221,10 +1221,10 @@ namespace Spellsv2
                             _sre.SetInputToDefaultAudioDevice();
                             _sre.LoadGrammar(CreateMainGrammar());
                             _sre.RecognizeAsync(RecognizeMode.Multiple);
-                            nowEng = ln.Culture.Name;
+                            nowEng = language.Culture.Name;
                             settings.NowEng = nowEng;
                             // Shown only after the new engine has started listening.
-                            MessageBox.Show("The selected language for recognition: " + ln.LayoutName);
+                            MessageBox.Show("The selected language for recognition: " + language.LayoutName);
                         }
                         catch (Exception)
                         {
@@ -1238,7 +1238,7 @@ namespace Spellsv2
 
             });
             // Opens just below the button.
-            c.Show(guna2Button3, new Point(0, guna2Button3.Height));
+            menu.Show(guna2Button3, new Point(0, guna2Button3.Height));
         }
 
         /// <summary>
