@@ -39,7 +39,7 @@ namespace Spellsv2.GamepaD
         /// <summary>
         /// False means the active virtual pad is Xbox 360 and true means DualShock 4.
         /// </summary>
-        public static bool ControllerType = false;
+        public static bool isDualShock = false;
 
         public static bool IsKeyPressed(ConsoleKey key)
         {
@@ -67,7 +67,7 @@ namespace Spellsv2.GamepaD
                     // loop, which never exits; the thread is a background one, so it ends with the
                     // program.
                     client = new ViGEmClient();
-                    bool a1 = false;
+                    bool isMissingNotified = false;
                     // Holds the checkbox state saved when the pad vanished, so a reconnect can
                     // restore the user's choice instead of forcing it on.
                     bool lastChecked = false;
@@ -96,11 +96,11 @@ namespace Spellsv2.GamepaD
                                         xbox = client.CreateXbox360Controller();
                                         xbox.Connect();
                                         isSetController = true;
-                                        ControllerType = false;
+                                        isDualShock = false;
                                         xboxGuid = device.ProductGuid;
-                                        // Clearing a1 allows a single disconnect notice the next
-                                        // time no pad is found.
-                                        a1 = false;
+                                        // Clearing isMissingNotified allows a single disconnect
+                                        // notice the next time no pad is found.
+                                        isMissingNotified = false;
                                         Form1.IsConnectedGamepad = true;
                                         // Checkbox changes go through BeginInvoke because this
                                         // code runs off the UI thread.
@@ -127,9 +127,9 @@ namespace Spellsv2.GamepaD
                                         DualShockController = client.CreateDualShock4Controller();
                                         DualShockController.Connect();
                                         isSetController = true;
-                                        ControllerType = true;
+                                        isDualShock = true;
                                         psGuid = device.ProductGuid;
-                                        a1 = false;
+                                        isMissingNotified = false;
                                         Form1.IsConnectedGamepad = true;
                                         Form1.MainForm.guna2CheckBox1.BeginInvoke(new MethodInvoker(delegate {
                                             Form1.MainForm.guna2CheckBox1.Checked = lastChecked;
@@ -152,18 +152,18 @@ namespace Spellsv2.GamepaD
                                     // and scanning pauses until the user closes it.
                                     if (btGuid != device.ProductGuid)
                                     {
-                                     DeviceForm form2 =   new DeviceForm();
-                                        form2.label2.Text = device.ProductName;
-                                        form2.ShowDialog();
+                                     DeviceForm deviceForm = new DeviceForm();
+                                        deviceForm.label2.Text = device.ProductName;
+                                        deviceForm.ShowDialog();
                                         // If the user cancels, btGuid stays unchanged and the same
                                         // device prompts again on the next scan.
-                                        if (form2.isSelect)
+                                        if (deviceForm.isSelect)
                                         {
                                             btGuid = device.ProductGuid;
                                             // After a choice the device counts as present even
                                             // though the name test above already set this flag.
                                             isJoyExist = true;
-                                            switch (form2.selectedJoy)
+                                            switch (deviceForm.selectedJoy)
                                             {
 
                                                 case joyType.PS:
@@ -172,9 +172,9 @@ namespace Spellsv2.GamepaD
                                                     DualShockController.Connect();
                                                    
                                                     isSetController = true;
-                                                    ControllerType = true;
+                                                    isDualShock = true;
 
-                                                    a1 = false;
+                                                    isMissingNotified = false;
                                                     Form1.IsConnectedGamepad = true;
                                                     Form1.MainForm.guna2CheckBox1.BeginInvoke(new MethodInvoker(delegate {
                                                         Form1.MainForm.guna2CheckBox1.Checked = lastChecked;
@@ -193,9 +193,9 @@ namespace Spellsv2.GamepaD
                                                     xbox = client.CreateXbox360Controller();
                                                     xbox.Connect();
                                                     isSetController = true;
-                                                    ControllerType = false;
+                                                    isDualShock = false;
                                                   
-                                                    a1 = false;
+                                                    isMissingNotified = false;
                                                     Form1.IsConnectedGamepad = true;
                                                     Form1.MainForm.guna2CheckBox1.BeginInvoke(new MethodInvoker(delegate {
                                                         Form1.MainForm.guna2CheckBox1.Checked = lastChecked;
@@ -210,7 +210,7 @@ namespace Spellsv2.GamepaD
                                             }
                                            
                                         }
-                                        form2.Dispose();
+                                        deviceForm.Dispose();
                                     
                                     }
                                 }
@@ -221,16 +221,17 @@ namespace Spellsv2.GamepaD
 
                         }
                         // With no matching pad, all stored Guids reset so a reattached pad is
-                        // mirrored again, and a1 keeps the notice to one per disconnect.
+                        // mirrored again, and isMissingNotified keeps the notice to one per
+                        // disconnect.
                         if (!isJoyExist)
                         {
-                            if (!a1)
+                            if (!isMissingNotified)
                             {
                                 xboxGuid = new Guid();
                                 psGuid = new Guid();
                                 btGuid = new Guid();
                                 Console.WriteLine("Guids to null");
-                                a1 = true;
+                                isMissingNotified = true;
                                 // Waits one second before clearing isSetController; the notice and
                                 // the checkbox update come after this pause.
                                 Thread.Sleep(1000);
