@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -134,6 +135,17 @@ namespace Spellsv2.Tests
         public bool Exited(int milliseconds)
         {
             return process.WaitForExit(milliseconds);
+        }
+
+        /// <summary>
+        /// Closes the program through the close button's Yes and reads the settings.json it wrote.
+        /// </summary>
+        public JObject CloseAndReadSettings()
+        {
+            Click(1070, 28);
+            Press("Yes");
+            Assert.True(Exited(10000));
+            return JObject.Parse(File.ReadAllText(Path.Combine(Dir, "settings.json")));
         }
 
         public static string WaitWindow(string name)

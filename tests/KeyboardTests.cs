@@ -1,5 +1,3 @@
-using System.IO;
-using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Spellsv2.Tests
@@ -81,10 +79,7 @@ namespace Spellsv2.Tests
                 app.Say("glacius");
                 app.Expect("key 0x10 down", "key 0x33 down", "key 0x33 up", "key 0x10 up");
                 app.Press("OK");
-                app.Click(1070, 28);
-                app.Press("Yes");
-                Assert.True(app.Exited(10000));
-                Assert.Equal("en-US", (string)JObject.Parse(File.ReadAllText(Path.Combine(app.Dir, "settings.json")))["NowEng"]);
+                Assert.Equal("en-US", (string)app.CloseAndReadSettings()["NowEng"]);
             }
         }
     }

@@ -1,4 +1,3 @@
-using System.IO;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -25,6 +24,7 @@ namespace Spellsv2.Tests
         public void SettingsSurviveCloseAndStart()
         {
             string dir;
+            JObject saved;
             using (App app = new App().Shown())
             {
                 dir = app.Dir;
@@ -32,11 +32,8 @@ namespace Spellsv2.Tests
                 app.Click(130, 123);
                 app.Click(880, 125);
                 app.Type("qe");
-                app.Click(1070, 28);
-                app.Press("Yes");
-                Assert.True(app.Exited(10000));
+                saved = app.CloseAndReadSettings();
             }
-            JObject saved = JObject.Parse(File.ReadAllText(Path.Combine(dir, "settings.json")));
             Assert.Equal("Glacius", (string)saved["B3_2"]);
             Assert.Equal("e", (string)saved["P_B"]);
             Assert.False((bool)saved["AnimalState"]);
@@ -49,11 +46,8 @@ namespace Spellsv2.Tests
                 app.Expect("key 0x10 down", "key 0x33 down", "key 0x33 up", "key 0x10 up");
                 app.Click(1020, 125);
                 app.Type("r");
-                app.Click(1070, 28);
-                app.Press("Yes");
-                Assert.True(app.Exited(10000));
+                saved = app.CloseAndReadSettings();
             }
-            saved = JObject.Parse(File.ReadAllText(Path.Combine(dir, "settings.json")));
             Assert.Equal("e", (string)saved["P_B"]);
             Assert.Equal("r", (string)saved["R_B"]);
         }

@@ -1,4 +1,3 @@
-using System.IO;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -19,10 +18,7 @@ namespace Spellsv2.Tests
                 app.Click(1070, 28);
                 app.Press("No");
                 Assert.False(app.Exited(1000));
-                app.Click(1070, 28);
-                app.Press("Yes");
-                Assert.True(app.Exited(10000));
-                JObject saved = JObject.Parse(File.ReadAllText(Path.Combine(app.Dir, "settings.json")));
+                JObject saved = app.CloseAndReadSettings();
                 Assert.Equal("protego", (string)saved["P_B"]);
                 Assert.Equal("revelio", (string)saved["R_B"]);
             }
